@@ -34,11 +34,12 @@ namespace PDFWriter
 
             UInt16 i = 0;
             UInt16 j = 0;
-            while (j < this.Count)
+            int end = this.Keys[this.Count - 1] + 1;
+            while (j < end)
             {
                 string s = "";
                 i = j;
-                while (this.Keys.Contains(i) && (i) < this.Count)
+                while (this.Keys.Contains(i) && (i) < end)
                 {
                     s += this[i];
                     i++;
@@ -46,7 +47,7 @@ namespace PDFWriter
                 stream.WriteLine(string.Format("{0} {1}", j, i - j));
                 stream.Write(s);
                 j = i;
-                while (j < this.Count && !this.ContainsKey(j)) j++;
+                while (j < end && !this.ContainsKey(j)) j++;
             }
         }
     }
