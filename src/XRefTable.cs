@@ -18,7 +18,7 @@ namespace PDFWriter
         public XRefTable() : base()
         {
             // add the NULL object
-            this.Add((UInt16)0, new XRef(0, true));
+            this.Add(0, new XRef(0, true));
         }
 
         /// <summary>
