@@ -39,7 +39,7 @@ namespace PDFWriter
             {
                 string s = "";
                 i = j;
-                while (this.Keys.Contains(i) && (i) < end)
+                while (this.Keys.Contains(i) && i < end)
                 {
                     s += this[i];
                     i++;
